@@ -7,7 +7,7 @@ public static class TextWidthCalculator
 {
     /// <summary>
     /// This calculates the amount of pixels the title tag will use.
-    /// This data will then be used to calculate of this is too much.
+    /// This data will then be used to calculate if this is too much.
     /// </summary>
     /// <param name="titleTag">Pass in the title tag</param>
     /// <returns>The amount of pixels the title tag will use</returns>
@@ -19,10 +19,8 @@ public static class TextWidthCalculator
 
         // Iterates code points, not UTF-16 units, so each emoji or surrogate pair is measured
         // once.
-        var splitExistingTitelTag = SplitOnUnicodeCharactersAndReturnTheirCode(titleTag);
-
         // Characters missing from the width table count as 10 pixels each.
-        foreach (var character in splitExistingTitelTag)
+        foreach (var character in SplitOnUnicodeCharactersAndReturnTheirCode(titleTag))
             if (CharacterPixelWidths.Characters.TryGetValue(character, out var sizeOfCharacter))
                 totalSize += sizeOfCharacter;
             else
